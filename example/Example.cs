@@ -20,7 +20,8 @@ public class Example
         {
             Time.Frame(0.1f);
             Vector3 s = box.transform.localScale;
-            Console.WriteLine($"{Time.time:0.0} s: scale ({s.x:0.00}, {s.y:0.00}, {s.z:0.00}), wait runs: {Time.coroutines.ContainsKey(wait)}");
+            Console.WriteLine($"{Time.time:0.0} s: scale ({s.x:0.00}, {s.y:0.00}, {s.z:0.00}), "
+                + $"wait runs: {Time.coroutines.ContainsKey(wait)}");
         }
 
         GameManager.Instance.remove_ads();
