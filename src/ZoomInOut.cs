@@ -8,7 +8,7 @@ public class ZoomInOut :MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Runs a single wait of time seconds.
-		StartCoroutine(fun1());
+		StartCoroutine(Wait());
 
 	}
 	
@@ -17,16 +17,16 @@ public class ZoomInOut :MonoBehaviour {
 
 		
 	}
-	IEnumerator fun1()
+	IEnumerator Wait()
 	{
 	
 		yield return new WaitForSeconds(time);
 
-	} IEnumerator fun2()
+	} IEnumerator WaitTwice()
 	{
 		
 		yield return new WaitForSeconds(time);
 		
-		StartCoroutine(fun1());
+		StartCoroutine(Wait());
 	}
 }
