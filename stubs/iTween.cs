@@ -24,8 +24,8 @@ public class iTween : MonoBehaviour
     public static void ScaleTo(GameObject target, Hashtable args)
     {
         Vector3 to = new Vector3((float)args["x"], (float)args["y"], (float)args["z"]);
-        object loopType = args["loopType"] ?? LoopType.none;
-        new iTween().StartCoroutine(Scale(target.transform, to, (float)args["time"], (LoopType)loopType));
+        new iTween().StartCoroutine(Scale(target.transform, to, (float)args["time"],
+            (LoopType)(args["loopType"] ?? LoopType.none)));
     }
 
     static IEnumerator Scale(Transform transform, Vector3 to, float time, LoopType loopType)
