@@ -47,8 +47,8 @@ public class Tests
     [Fact]
     public void RemoveAdsStoresTrueAsOne()
     {
-        Assert.Equal(0, PlayerPrefs.GetInt("unlock_remove_ads"));
+        Assert.Equal(0, PlayerPrefs.GetInt(AppConstants.REMOVE_ADS));
         GameManager.Instance.remove_ads();
-        Assert.Equal(1, PlayerPrefs.GetInt("unlock_remove_ads"));
+        Assert.Equal(1, PlayerPrefs.GetInt(AppConstants.REMOVE_ADS));
     }
 }
